@@ -117,17 +117,20 @@ namespace Windows.UI.Xaml.Markup
                 else if (attribute.Name.NamespaceName.Length == 0 && !attribute.Name.LocalName.Contains('.'))
                     SetAttribute(instance, attribute.Name.LocalName, attribute.Value, element);
             }
-            foreach (var child in element.Elements().Where(e => !_ignorable.Contains(e.Name.NamespaceName)))
+            foreach (var child in Elements(element))
             {
                 var name = child.Name.LocalName;
                 var dot = name.IndexOf('.');
                 if (dot < 0)
                     AddOrSet(instance, ContentPropertyName(instance), Create(child));
                 else if (name.Substring(0, dot) == element.Name.LocalName && HasMember(instance, name.Substring(dot + 1)))
-                    foreach (var item in child.Elements().Where(e => !_ignorable.Contains(e.Name.NamespaceName)))
+                    foreach (var item in Elements(child))
                         AddOrSet(instance, name.Substring(dot + 1), Create(item));
             }
         }
+
+        // The child elements, but for those of ignorable namespaces (mc:Ignorable).
+        private IEnumerable<XElement> Elements(XElement element) => element.Elements().Where(e => !_ignorable.Contains(e.Name.NamespaceName));
 
         private object Create(XElement element)
         {

@@ -69,13 +69,13 @@ namespace Windows.UI.Xaml
                 case "type":
                     var split = argument.IndexOf(' ');
                     var name = split < 0 ? argument : argument.Substring(0, split);
-                    var box = visible.OfType<TextBox>().FirstOrDefault(t => t.Name == name || t.Header?.ToString() == name);
+                    var box = Named<TextBox>(visible, name, t => t.Header);
                     if (box == null)
                         return "no text box is named " + name;
                     box.Text = split < 0 ? string.Empty : argument.Substring(split + 1);
                     return null;
                 case "toggle":
-                    var toggle = visible.OfType<ToggleSwitch>().FirstOrDefault(t => t.Name == argument || t.Header?.ToString() == argument);
+                    var toggle = Named<ToggleSwitch>(visible, argument, t => t.Header);
                     if (toggle == null)
                         return "no toggle is named " + argument;
                     toggle.IsOn = !toggle.IsOn;
@@ -92,6 +92,10 @@ namespace Windows.UI.Xaml
                     return "unknown command " + command;
             }
         }
+
+        // The first visible element of that kind whose name or header is the one given.
+        private static T Named<T>(IEnumerable<UIElement> visible, string name, Func<T, object> header) where T : FrameworkElement
+            => visible.OfType<T>().FirstOrDefault(e => e.Name == name || header(e)?.ToString() == name);
 
         private static void Print()
         {
