@@ -74,9 +74,9 @@ namespace BugerTest.Views
 
         }
         /// <summary>
-        /// Picks a number, shows the matching text block, then waits about 10 ms. Each matched case
-        /// sets all twelve blocks explicitly, so at most one is Visible afterwards. The returned
-        /// number is the value drawn, including values that matched no case.
+        /// Picks a number, shows the matching text block, then waits about 10 ms. Each case sets
+        /// all twelve blocks explicitly, so exactly one is Visible afterwards. The returned number
+        /// is the value drawn.
         /// </summary>
         private async Task<int> random_value()
         {
@@ -84,16 +84,13 @@ namespace BugerTest.Views
             int shandleObj = 0;
             // A new generator is created on every call, which means one per pass of the loop.
             Random r = new Random();
-            // The upper bound of Next is exclusive, so this yields 1 through 14. Only 1 to 11 have
-            // cases. When 12, 13 or 14 is drawn, the switch changes nothing and that pass only
-            // waits, leaving the previous choice on screen. That happens in 3 of 14 draws on
-            // average.
-            shandleObj = r.Next(1, 15);
+            // The upper bound of Next is exclusive, so this yields 1 through 11, one for each case.
+            shandleObj = r.Next(1, 12);
             // Each case number shows the text block with the same number. For example, a draw of 4
             // collapses text_start and every other block and makes only text_4 Visible.
             switch (shandleObj)
             {
-                // Every case collapses text_start. After the first matched draw, the starting text
+                // Every case collapses text_start. After the first draw, the starting text
                 // stays hidden for the life of the page, because no code here makes it Visible
                 // again.
                 case 1:

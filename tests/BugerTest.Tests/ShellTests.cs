@@ -51,6 +51,17 @@ namespace BugerTest.Tests
         }
 
         [Fact]
+        public void DinnerShowsAnOptionOnEveryPass()
+        {
+            // A fresh Dinner page each round; the screen after Start shows the loop's first pass.
+            var rounds = Enumerable.Range(0, 40).SelectMany(i => new[] { "click Dinner", "click Start", "click Stop", "click Home" });
+            var screens = AppRun.Screens(rounds.ToArray());
+
+            for (var round = 0; round < 40; round++)
+                Assert.Single(AppRun.Lines(screens[4 * round + 2]), l => Regex.IsMatch(l, "^Option ([1-9]|1[01])$"));
+        }
+
+        [Fact]
         public void SystemBackReturnsThroughTheHistory()
         {
             var screens = AppRun.Screens("click Lunch", "click Dinner", "back", "back", "back");
