@@ -81,14 +81,14 @@ namespace BugerTest.Views
         private async Task<int> random_value()
         {
 
-            int shandleObj = 0;
+            int random_int = 0;
             // A new generator is created on every call, which means one per pass of the loop.
             Random r = new Random();
             // The upper bound of Next is exclusive, so this yields 1 through 11, one for each case.
-            shandleObj = r.Next(1, 12);
+            random_int = r.Next(1, 12);
             // Each case number shows the text block with the same number. For example, a draw of 4
             // collapses text_start and every other block and makes only text_4 Visible.
-            switch (shandleObj)
+            switch (random_int)
             {
                 // Every case collapses text_start. After the first draw, the starting text
                 // stays hidden for the life of the page, because no code here makes it Visible
@@ -255,7 +255,7 @@ namespace BugerTest.Views
             // ended. The page would not redraw, and Stop_Click could never run to end it. The
             // delay also sets the pace of about 10 ms per pass.
             await Task.Delay(10);
-            return shandleObj;
+            return random_int;
         }
         /// <summary>
         /// Ends the cycling only indirectly. It changes no text, so whichever block random_value
