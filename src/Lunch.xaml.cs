@@ -48,7 +48,7 @@ namespace BugerTest.Views
                 // one pass of the click.
                 while (Stop.Visibility == Visibility.Visible)
                 {
-                    int a = await random_value();
+                    await random_value();
 
                 }
             }
